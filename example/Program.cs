@@ -44,23 +44,16 @@ carStart.OnMouseDown();
 carStart.OnMouseUp();
 Console.WriteLine($"start2: inset {Show(carStart.guiTexture.pixelInset)}, released, loads \"{Application.loaded}\"");
 
-var score = new ScoreText();
-score.Start();
-Console.WriteLine($"ScoreText: font size {score.guiText.fontSize}, offset {Show(score.guiText.pixelOffset)}");
-var scoreDigits = new skorrakam();
-scoreDigits.Start();
-Console.WriteLine($"skorrakam: font size {scoreDigits.guiText.fontSize}, offset {Show(scoreDigits.guiText.pixelOffset)}");
-
-var carSelect = new ShadowOverlayCarSelect();
-carSelect.Start();
-var left = new ShadowOverlayLeft();
-left.Start();
-var topLeft = new ShadowOverlayTopLeft();
-topLeft.Start();
-var wide = new ShadowOverlayWide();
-wide.Start();
-foreach (MonoBehaviour overlay in new MonoBehaviour[] { carSelect, left, topLeft, wide })
+foreach (dynamic label in new MonoBehaviour[] { new ScoreText(), new skorrakam() })
+{
+	label.Start();
+	Console.WriteLine($"{label.GetType().Name}: font size {label.guiText.fontSize}, offset {Show(label.guiText.pixelOffset)}");
+}
+foreach (dynamic overlay in new MonoBehaviour[] { new ShadowOverlayCarSelect(), new ShadowOverlayLeft(), new ShadowOverlayTopLeft(), new ShadowOverlayWide() })
+{
+	overlay.Start();
 	Console.WriteLine($"{overlay.GetType().Name}: inset {Show(overlay.guiTexture.pixelInset)}");
+}
 
 var backKey = new telefoncikis();
 backKey.Update();

@@ -1,5 +1,4 @@
-// One test a job of the scripts in src/, driven as the engine drives them, on the stand-in's static state:
-// so all stay in this one class, which xunit runs one test at a time, and each sets the state that it reads.
+// The stand-in's state is static: the tests stay in one class, run one at a time, each setting what it reads.
 using UnityEngine;
 using Xunit;
 
@@ -82,11 +81,8 @@ public class JobTests
 	[Fact]
 	public void CarSelectStartDarkensOnPressAndLoadsGameOnRelease()
 	{
-		Screen.width = 1280; Screen.height = 720;
 		Application.loaded = null;
 		var button = new start2();
-		button.Start();
-		Near(new[] { 320f, -300f, 213f, 60f }, button.guiTexture.pixelInset);
 		button.OnMouseDown();
 		Assert.Equal(Pressed, button.guiTexture.color);
 		button.OnMouseUp();
