@@ -9,8 +9,8 @@ public class telefoncikis : MonoBehaviour {
 	
 	// Update is called once per frame
 	public virtual void Update () {
-		// -1 keeps the display from sleeping; Escape is the Android back key.
-		Screen.sleepTimeout=-1;
+		// Escape is the Android back key.
+		Screen.sleepTimeout=SleepTimeout.NeverSleep;
 		if(Input.GetKeyDown(KeyCode.Escape))
 			Application.Quit();
 	}

@@ -53,6 +53,8 @@ namespace UnityEngine
 		public static int width, height, sleepTimeout;
 	}
 
+	public static class SleepTimeout { public const int NeverSleep = -1; }
+
 	public static class Time { public static float timeScale; }
 
 	public static class Application
