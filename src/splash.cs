@@ -14,7 +14,7 @@ public class splash : MonoBehaviour {
 	// Update is called once per frame
 	public virtual void Update () {
 
-		// Counts frames, not seconds; from 4 down to -3 takes 350 frames.
+		// Counts frames, not seconds; from 4 down to -3 takes about 350 frames.
 		wait-=0.02f;
 
 		// Brightens by 2/255 per frame until the 0.6 cap below.
